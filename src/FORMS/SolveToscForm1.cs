@@ -1,0 +1,419 @@
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using System.IO;
+using System.Drawing.Imaging;
+
+namespace BrireRex
+{
+    public partial class SolveToscForm1 : Form
+    {
+        private Bitmap ugzBitMap;
+        private String ugzpicfomat;
+        public Int32 ugz_startp_x;
+        public Int32 ugz_startp_y;
+        public Int32 ugz_endp_x;
+        public Int32 ugz_endp_y;
+
+        public SolveToscForm1()
+        {
+            InitializeComponent();
+            ugz_startp_x = ugz_startp_y = ugz_endp_x = ugz_endp_y = 0;
+        }
+
+        private void ugsccptbtn_Click(object sender, EventArgs e)
+        {
+            Int32 errhdra=0;
+            ImageFormat picimageformat = new ImageFormat(Guid.NewGuid());
+
+            errhdra = 0;
+           
+            ugzpicfomat = ugzcomboBox1.Text.Trim();
+
+
+            errhdra = ugz_error_check();
+            if (errhdra != 0) { errhdra = 0;  return; }
+
+            this.Opacity = 0;
+            try
+            {
+                ugz_capture();
+                picimageformat = ImageFormat.Bmp;
+                if (ugzpicfomat == "Bmp")
+                { picimageformat = ImageFormat.Bmp; }
+                if (ugzpicfomat == "Gif")
+                { picimageformat = ImageFormat.Gif; }
+                if (ugzpicfomat == "Jpeg")
+                { picimageformat = ImageFormat.Jpeg; }
+                if (ugzpicfomat == "Tiff")
+                { picimageformat = ImageFormat.Tiff; }
+                if (ugzpicfomat == "Png")
+                { picimageformat = ImageFormat.Png; }
+                if (ugzpicfomat == "Ssf") { picimageformat = ImageFormat.Bmp; ugzBitMap.Save(ugzfldtxtbx.Text.Trim() + "\\" + ugzfntxtbx.Text.Trim() + "." + ugzpicfomat); }
+                else
+                {
+                    ugzBitMap.Save(ugzfldtxtbx.Text.Trim() + "\\" + ugzfntxtbx.Text.Trim() + "." + ugzpicfomat, picimageformat);
+                }
+                MessageBox.Show("Screen Scanned Successfully\nPlease check for the scanphoto\n(" + ugzfntxtbx.Text + "." + ugzpicfomat + ")\nIn the folder\n" + ugzfldtxtbx.Text, "ScreenScanner 2012: Scan Success", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            }
+            catch
+            {
+                MessageBox.Show(" Not Screen Scanned " + "\nsome error with \n" + ugzfldtxtbx.Text.Trim()+"\\"+ugzfntxtbx.Text.Trim()+"."+ugzpicfomat, "ScreenScanner 2012: Scan Issues", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            this.Opacity = 100;
+        }
+      
+       
+        private void SolveToscForm1_Load(object sender, EventArgs e)
+        {
+            ugscfromvx.Minimum = 0;
+            ugscfromvx.Maximum = Screen.PrimaryScreen.Bounds.Height ;
+            
+            ugscfromvy.Minimum = 0;
+            ugscfromvy.Maximum = Screen.PrimaryScreen.Bounds.Width  ;
+            
+            ugsctovx.Minimum = 0;
+            ugsctovx.Maximum = Screen.PrimaryScreen.Bounds.Height ;
+            
+            ugsctovy.Minimum = 0;
+            ugsctovy.Maximum = Screen.PrimaryScreen.Bounds.Width ;
+           
+
+            ugscfromvx.Value = 0;
+            ugscfromvy.Value = 0;
+            ugsctovx.Value = Screen.PrimaryScreen.Bounds.Height/2;
+            ugsctovy.Value = Screen.PrimaryScreen.Bounds.Width / 2;
+
+            ugz_startp_x=(Int32)ugscfromvx.Value;
+            ugz_startp_y=(Int32)ugscfromvy.Value;
+            ugz_endp_x=(Int32)ugsctovx.Value;
+            ugz_endp_y = (Int32)ugsctovy.Value;
+
+
+            ugzfldtxtbx.Text = "c:\\screenscanner\\";
+            if (Directory.Exists(ugzfldtxtbx.Text)) { ugzfolderBrowserDialog1.SelectedPath = ugzfldtxtbx.Text; }
+            
+            ugzprintDocument1.PrintPage += new System.Drawing.Printing.PrintPageEventHandler(ugzgraph_printDocument1_PrintPage);
+
+            Icon = global::BrireRex.Properties.Resources.SS2012;
+            this.ShowIcon = true;
+            this.SetStyle(ControlStyles.FixedHeight, true);
+            this.SetStyle(ControlStyles.FixedWidth, true);
+            this.SizeGripStyle = SizeGripStyle.Hide;
+        }
+        private Int32 ugz_error_check()
+        {
+            Int32 status = 0;
+
+            if (ugzfntxtbx.Text.Trim().Length==0 || ugzfldtxtbx.Text.Trim().Length==0)
+            {
+                MessageBox.Show("Filename or foldername cannot be blank", "ScreenScanner 2012: File or Folder Name Empty", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                status = 1;
+                return status;
+            }
+            Int32 x = 0;
+            String s = ugzfntxtbx.Text.ToUpper();
+            String tc = "ABCDEFGHIJKLMNOPQRSTUVWXYZ 0123456789-_";
+            x = 0;
+            for (; x < s.Length; x++)
+                {
+                    if (!(tc.Contains(s.Substring(x, 1))))
+                    {
+                        MessageBox.Show("Filename contains illegal characters", "ScreenScanner 2012: Illegal Filename", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        status = 1;
+                        return status;
+                    }
+                }
+
+            tc = "ABCDEFGHIJKLMNOPQRSTUVWXYZ 0123456789-_\\:";
+            s = ugzfldtxtbx.Text.ToUpper();
+            x = 0;
+            for (; x < s.Length; x++)
+            {
+                if (!(tc.Contains(s.Substring(x, 1))))
+                {
+                    MessageBox.Show("Folder contains illegal characters", "ScreenScanner 2012: Illegal Foldername", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    status = 1;
+                    return status;
+                }
+            }
+            
+            System.Windows.Forms.DialogResult result1;
+            
+            if (Directory.Exists(ugzfldtxtbx.Text))
+                {status = 0;}
+            else
+            {
+                result1 = System.Windows.Forms.DialogResult.None;
+
+                result1 = MessageBox.Show("Folder\n" + ugzfldtxtbx.Text + "\nDoes not Exist!!\nOK to Create it or Cancel?", "ScreenScanner 2012: Folder Does Not Exist", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
+
+                if (result1 == System.Windows.Forms.DialogResult.Cancel) { status = 1; return status; }
+                try
+                    {
+                        DirectoryInfo wdir = new DirectoryInfo(ugzfldtxtbx.Text.Trim());
+                        Directory.CreateDirectory(ugzfldtxtbx.Text.Trim());
+                    }
+                catch
+                {
+                    if (!Directory.Exists(ugzfldtxtbx.Text))
+                    {
+                        MessageBox.Show("Cannot Create Folder\n" + ugzfldtxtbx.Text, "ScreenScanner 2012: Folder Not Created", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        status = 1;
+                        return status;
+                    }
+                }
+                status = 0;
+            }
+            
+            System.Windows.Forms.DialogResult result2;
+            
+            if (!File.Exists(ugzfldtxtbx.Text.Trim() + "\\" + ugzfntxtbx.Text.Trim() + "." + ugzpicfomat))
+                {
+                    status = 0;
+                }
+            else
+                {
+                   result2 = System.Windows.Forms.DialogResult.None;
+                   result2 = MessageBox.Show("File\n"+ugzfldtxtbx.Text +ugzfntxtbx.Text+"."+ugzpicfomat +  "\nExist!!If you continue, it will be Overwritten\nOK to continue or Cancel?", "ScreenScanner 2012: File Exists", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
+                   if (result2 == System.Windows.Forms.DialogResult.Cancel) {status = 1; return status; }
+                   status = 0;
+                }
+
+             
+            return status;
+        }
+
+        private void ugz_capture()
+        {
+            Int32 myheight = 0;
+            Int32 mywidth = 0;
+
+            myheight = mywidth = 0;
+            Graphics graphics = this.CreateGraphics();
+            Size s = this.Size;
+            myheight = (Int32)ugsctovy.Value - (Int32)ugscfromvy.Value;
+            mywidth = (Int32)ugsctovx.Value - (Int32)ugscfromvx.Value;
+            
+            s.Width = myheight;
+            s.Height = mywidth;
+            
+            Bitmap memoryImage = new Bitmap(s.Width, s.Height, graphics);
+            
+            ugzBitMap = memoryImage;
+            Graphics memoryGraf1 = Graphics.FromImage(ugzBitMap);
+            memoryGraf1.CopyFromScreen((Int32)ugscfromvy.Value, (Int32)ugscfromvx.Value, 0, 0, s);
+        }
+
+        private void ugzlnklbl_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            System.Diagnostics.Process.Start("http://www.sponsorsite.example");
+        }
+
+        private void ugzselfldbtn_Click(object sender, EventArgs e)
+        {
+            if (ugzfolderBrowserDialog1.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+            {ugzfldtxtbx.Text = ugzfolderBrowserDialog1.SelectedPath.ToString();}
+           
+        }
+
+        private void SolveToscForm1_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            string aa = "www.sponsorsite.example";
+            MessageBox.Show("Thanks for using ScreenScanner 2012\n\nPlease visit\n" + aa + "\nfor more fun, games, opportunities\nand serious stuff\n\nstretching human boundaries", "Bye from ScreenScanner", MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+
+        private void ugscfromvx_ValueChanged(object sender, EventArgs e)
+        {
+        }
+        private void ugscfromvy_ValueChanged(object sender, EventArgs e)
+        {
+        }
+        private void ugsctovx_ValueChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void ugsctovy_ValueChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void SolveToscForm1_Shown(object sender, EventArgs e)
+        {
+
+
+        }
+
+        private void ugzscrefreshbtn_Click(object sender, EventArgs e)
+        {
+
+             Ugz_close_openforms();
+            
+
+            
+            Int32 startwidthx;
+            Int32 startheighty;
+            Int32 endwidthx;
+            Int32 endheighty;
+            
+            startwidthx=startheighty=endwidthx=endheighty=0;
+
+            ugscfromvx.Refresh();
+            ugscfromvy.Refresh();
+            ugsctovx.Refresh();
+            ugsctovy.Refresh();
+
+            startwidthx = (Int32)ugscfromvx.Value;
+            endwidthx = (Int32)ugsctovx.Value;
+            startheighty = (Int32)ugscfromvy.Value;
+            endheighty = (Int32)ugsctovy.Value;
+           
+            ugz_scrn_selector sscrframe = new ugz_scrn_selector();
+            sscrframe.StartPosition = FormStartPosition.Manual;
+            sscrframe.Focus();
+            sscrframe.Height = endwidthx-startwidthx;
+            sscrframe.Width = endheighty-startheighty;
+            sscrframe.Top = (Int32)startwidthx;
+            sscrframe.Left = (Int32)startheighty;
+            sscrframe.Location = new Point((Int32)startheighty , (Int32)startwidthx);
+
+
+            ugz_startp_x = startwidthx;
+            ugz_startp_y = startheighty;
+            ugz_endp_x = endwidthx;
+            ugz_endp_y = endheighty;
+
+
+            sscrframe.SizeGripStyle = SizeGripStyle.Show;
+            sscrframe.Show();
+            sscrframe.Refresh();
+            sscrframe.Activate();
+            sscrframe.Focus();
+            sscrframe.TopMost=true;
+            MessageBox.Show("This is the Area", "ScreenScanner 2012: Selected Screen");
+        }
+
+        private void ugzprescnbtn_Click(object sender, EventArgs e)
+        {
+            ugzprintPreviewDialog1.Document = ugzprintDocument1;
+            ugzprintDocument1.DocumentName = "ScreenScanner Area Preview";
+            ugz_capture();
+            ugzprintPreviewDialog1.ShowDialog(); 
+            
+        }
+        private void ugzgraph_printDocument1_PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
+        {
+            e.Graphics.DrawImage(ugzBitMap, 0, 0);
+        }
+
+        private void ugscfromvy_Validating(object sender, CancelEventArgs e)
+        {
+        }
+        private void ugscfromvy_Validated(object sender, EventArgs e)
+        {
+            if (ugscfromvy.Value >= ugsctovy.Value)
+            { ugscfromvy.Value = 0; ugscfromvy.Refresh(); }
+        }
+        private void ugscfromvx_Validating(object sender, CancelEventArgs e)
+        {
+            if (ugscfromvx.Value >= ugsctovx.Value)
+               { ugscfromvx.Value = 0; ugscfromvx.Refresh(); }
+        }
+        private void ugsctovx_Validating(object sender, CancelEventArgs e)
+        {
+            if (ugsctovx.Value <= ugscfromvx.Value)
+            { ugsctovx.Value = Screen.PrimaryScreen.Bounds.Height; ugsctovx.Refresh(); }
+        }
+
+        private void ugsctovy_Validating(object sender, CancelEventArgs e)
+        {
+            if (ugsctovy.Value <= ugscfromvy.Value)
+            { ugsctovy.Value = Screen.PrimaryScreen.Bounds.Width; ugsctovy.Refresh(); }
+        }
+
+        private void ugsccptbtn_MouseHover(object sender, EventArgs e)
+        {
+
+        }
+
+        private void SolveToscForm1_Click(object sender, EventArgs e)
+        {
+           Ugz_close_openforms();
+        }
+        public void Ugz_update_scrncods()
+        {
+            if (Application.OpenForms.Count > 1)
+            {
+                foreach (Form openform in Application.OpenForms)
+                {
+                       if (openform.Name.Trim() == "ugz_scrn_selector")
+                    {
+                        try
+                        {
+                            ugscfromvx.Value = (Decimal)openform.Top;
+                            ugscfromvy.Value = (Decimal)openform.Left;
+                            ugsctovx.Value = (Decimal)openform.Bottom ;
+                            ugsctovy.Value = (Decimal)openform.Right  ;
+                            ugscfromvx.Refresh();
+                            ugscfromvy.Refresh();
+                            ugsctovx.Refresh();
+                            ugsctovy.Refresh();
+                            break; 
+                        }
+                        catch
+                        {}
+                    }
+                }
+             }
+        }
+
+        private void Ugz_close_openforms()
+        {
+            if (Application.OpenForms.Count > 1)
+            {
+                foreach (Form openform in Application.OpenForms)
+                {
+                    if (openform.Name.Trim() == "ugz_scrn_selector")
+                    {
+                        try
+                        {
+                            ugscfromvx.Value =(Decimal)openform.Top ;
+                            ugscfromvy.Value =(Decimal)openform.Left;
+                            ugsctovx.Value = (Decimal)openform.Bottom;
+                            ugsctovy.Value = (Decimal)openform.Right;
+                            ugscfromvx.Refresh();
+                            ugscfromvy.Refresh();
+                            ugsctovx.Refresh();
+                            ugsctovy.Refresh();
+                            openform.Close();
+                            break;
+                        }
+                        catch
+                        { }
+                    }
+                }
+            }
+        }
+
+        private void SolveToscForm1_Activated(object sender, EventArgs e)
+        {
+            Ugz_close_openforms();
+        }
+
+        private void SolveToscForm1_MouseHover(object sender, EventArgs e)
+        {
+            Ugz_update_scrncods();
+        }
+
+        private void ugzaboutbtn_Click(object sender, EventArgs e)
+        {
+            MessageBox.Show("ScreenScanner 2012\n(Windows PC version)\n\nFree curtsey product of\n\nsponsorsite.example\n\nYou are free to use it\nAnd give it FREE to your friends\n\nDeveloped by: A. Developer\nSponsored by: sponsorsite.example\nLanguage: C#\nMADE IN UGANDA\n2012", "About ScreenScanner 2012");
+        }
+
+        private void ugzinstbtn_Click(object sender, EventArgs e)
+        {
+            MessageBox.Show("1) Enter filename and type\n2) Select the folder where to save the screen scanphoto\n3) Click on What Area? button to select the area\n     (You can also manually or use a mouse to enter the coordinates)\n4) Click on Pre-Scan button to look at the draft screen scanphoto\n5) Click ScreenScan button to scan\n\nstretching human boundaries!!!", "ScreenScanner 2012: Instructions");
+        }
+    }
+}
