@@ -51,10 +51,10 @@ namespace BrireRex
                 { picimageformat = ImageFormat.Tiff; }
                 if (ugzpicfomat == "Png")
                 { picimageformat = ImageFormat.Png; }
-                if (ugzpicfomat == "Ssf") { picimageformat = ImageFormat.Bmp; ugzBitMap.Save(ugzfldtxtbx.Text.Trim() + "\\" + ugzfntxtbx.Text.Trim() + "." + ugzpicfomat); }
+                if (ugzpicfomat == "Ssf") { picimageformat = ImageFormat.Bmp; ugzBitMap.Save(ugzfldtxtbx.Text.Trim() + Path.DirectorySeparatorChar + ugzfntxtbx.Text.Trim() + "." + ugzpicfomat); }
                 else
                 {
-                    ugzBitMap.Save(ugzfldtxtbx.Text.Trim() + "\\" + ugzfntxtbx.Text.Trim() + "." + ugzpicfomat, picimageformat);
+                    ugzBitMap.Save(ugzfldtxtbx.Text.Trim() + Path.DirectorySeparatorChar + ugzfntxtbx.Text.Trim() + "." + ugzpicfomat, picimageformat);
                 }
                 MessageBox.Show("Screen Scanned Successfully\nPlease check for the scanphoto\n(" + ugzfntxtbx.Text + "." + ugzpicfomat + ")\nIn the folder\n" + ugzfldtxtbx.Text, "ScreenScanner 2012: Scan Success", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
@@ -170,7 +170,7 @@ namespace BrireRex
             
             System.Windows.Forms.DialogResult result2;
             
-            if (!File.Exists(ugzfldtxtbx.Text.Trim() + "\\" + ugzfntxtbx.Text.Trim() + "." + ugzpicfomat))
+            if (!File.Exists(ugzfldtxtbx.Text.Trim() + Path.DirectorySeparatorChar + ugzfntxtbx.Text.Trim() + "." + ugzpicfomat))
                 {
                     status = 0;
                 }
