@@ -74,7 +74,7 @@ public class AreaTests : MainWindowTest
     public void ResizingTheSelectorPutsItsBoundsInTheBoxes()
     {
         var selector = WhichArea();
-        Pump(() => false, 20);
+        Pump(() => false, 20); // lets the message box's windows go, or xdotool's search trips on them
         // The user takes the selector and drags it larger: xdotool focuses and resizes its window.
         var xdotool = Process.Start("xdotool", "search --name \"^ScreenScanner selector$\" windowfocus --sync windowsize 320 240");
         Pump(() => xdotool.HasExited && Box("ugsctovy").Value != 450, 200);

@@ -15,7 +15,7 @@ public class MainWindowTests : MainWindowTest
         Assert.Equal(screen.Width / 2, Box("ugsctovy").Value);
         Assert.Equal(@"c:\screenscanner\", Form.Controls["ugzfldtxtbx"].Text);
         Assert.True(Form.ShowIcon);
-        Assert.NotSame(new Form().Icon, Form.Icon);
+        using (var plain = new Form()) Assert.NotSame(plain.Icon, Form.Icon); // the default icon is shared
     }
 
     [Theory]
