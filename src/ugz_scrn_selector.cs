@@ -38,14 +38,14 @@ namespace BrireRex
                     {
                         SolveToscForm1 thisform = (SolveToscForm1)clsTempForm;
                         try {
-                        thisform.ugscfromvx.Value = (decimal)ActiveForm.Top;
-                        thisform.ugscfromvy.Value = (decimal)ActiveForm.Left;
-                        thisform.ugsctovx.Value = (decimal)ActiveForm.Bottom;
-                        thisform.ugsctovy.Value = (decimal)ActiveForm.Right;
-                            thisform.ugscfromvx.Refresh();
-                            thisform.ugscfromvy.Refresh();
-                            thisform.ugsctovx.Refresh();
-                            thisform.ugsctovy.Refresh();
+                        thisform.ugscfromtop.Value = (decimal)ActiveForm.Top;
+                        thisform.ugscfromleft.Value = (decimal)ActiveForm.Left;
+                        thisform.ugsctobottom.Value = (decimal)ActiveForm.Bottom;
+                        thisform.ugsctoright.Value = (decimal)ActiveForm.Right;
+                            thisform.ugscfromtop.Refresh();
+                            thisform.ugscfromleft.Refresh();
+                            thisform.ugsctobottom.Refresh();
+                            thisform.ugsctoright.Refresh();
                             break;
                         }
                         catch { }

@@ -18,10 +18,10 @@ namespace BrireRex
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(SolveToscForm1));
             this.ugscfromlbll1 = new System.Windows.Forms.Label();
             this.ugsctolbll1 = new System.Windows.Forms.Label();
-            this.ugscfromvx = new System.Windows.Forms.NumericUpDown();
-            this.ugscfromvy = new System.Windows.Forms.NumericUpDown();
-            this.ugsctovx = new System.Windows.Forms.NumericUpDown();
-            this.ugsctovy = new System.Windows.Forms.NumericUpDown();
+            this.ugscfromtop = new System.Windows.Forms.NumericUpDown();
+            this.ugscfromleft = new System.Windows.Forms.NumericUpDown();
+            this.ugsctobottom = new System.Windows.Forms.NumericUpDown();
+            this.ugsctoright = new System.Windows.Forms.NumericUpDown();
             this.ugsccptbtn = new System.Windows.Forms.Button();
             this.ugzheightlbl = new System.Windows.Forms.Label();
             this.ugzwidthlbl = new System.Windows.Forms.Label();
@@ -42,10 +42,10 @@ namespace BrireRex
             this.ugzinstbtn = new System.Windows.Forms.Button();
             this.ugzaboutbtn = new System.Windows.Forms.Button();
             this.maskedTextBox1 = new System.Windows.Forms.MaskedTextBox();
-            ((System.ComponentModel.ISupportInitialize)(this.ugscfromvx)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.ugscfromvy)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.ugsctovx)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.ugsctovy)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ugscfromtop)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ugscfromleft)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ugsctobottom)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ugsctoright)).BeginInit();
             this.SuspendLayout();
             // 
             // ugscfromlbll1
@@ -70,62 +70,62 @@ namespace BrireRex
             this.ugsctolbll1.TabIndex = 1;
             this.ugsctolbll1.Text = "To";
             // 
-            // ugscfromvx
+            // ugscfromtop
             // 
-            this.ugscfromvx.Location = new System.Drawing.Point(44, 20);
-            this.ugscfromvx.Maximum = new decimal(new int[] {
+            this.ugscfromtop.Location = new System.Drawing.Point(44, 20);
+            this.ugscfromtop.Maximum = new decimal(new int[] {
             10000,
             0,
             0,
             0});
-            this.ugscfromvx.Name = "ugscfromvx";
-            this.ugscfromvx.Size = new System.Drawing.Size(50, 20);
-            this.ugscfromvx.TabIndex = 1;
-            this.ugscfromvx.ValueChanged += new System.EventHandler(this.ugscfromvx_ValueChanged);
-            this.ugscfromvx.Validating += new System.ComponentModel.CancelEventHandler(this.ugscfromvx_Validating);
+            this.ugscfromtop.Name = "ugscfromtop";
+            this.ugscfromtop.Size = new System.Drawing.Size(50, 20);
+            this.ugscfromtop.TabIndex = 1;
+            this.ugscfromtop.ValueChanged += new System.EventHandler(this.ugscfromtop_ValueChanged);
+            this.ugscfromtop.Validating += new System.ComponentModel.CancelEventHandler(this.ugscfromtop_Validating);
             // 
-            // ugscfromvy
+            // ugscfromleft
             // 
-            this.ugscfromvy.Location = new System.Drawing.Point(100, 20);
-            this.ugscfromvy.Maximum = new decimal(new int[] {
+            this.ugscfromleft.Location = new System.Drawing.Point(100, 20);
+            this.ugscfromleft.Maximum = new decimal(new int[] {
             10000,
             0,
             0,
             0});
-            this.ugscfromvy.Name = "ugscfromvy";
-            this.ugscfromvy.Size = new System.Drawing.Size(50, 20);
-            this.ugscfromvy.TabIndex = 3;
-            this.ugscfromvy.ValueChanged += new System.EventHandler(this.ugscfromvy_ValueChanged);
-            this.ugscfromvy.Validating += new System.ComponentModel.CancelEventHandler(this.ugscfromvy_Validating);
-            this.ugscfromvy.Validated += new System.EventHandler(this.ugscfromvy_Validated);
+            this.ugscfromleft.Name = "ugscfromleft";
+            this.ugscfromleft.Size = new System.Drawing.Size(50, 20);
+            this.ugscfromleft.TabIndex = 3;
+            this.ugscfromleft.ValueChanged += new System.EventHandler(this.ugscfromleft_ValueChanged);
+            this.ugscfromleft.Validating += new System.ComponentModel.CancelEventHandler(this.ugscfromleft_Validating);
+            this.ugscfromleft.Validated += new System.EventHandler(this.ugscfromleft_Validated);
             // 
-            // ugsctovx
+            // ugsctobottom
             // 
-            this.ugsctovx.Location = new System.Drawing.Point(44, 50);
-            this.ugsctovx.Maximum = new decimal(new int[] {
+            this.ugsctobottom.Location = new System.Drawing.Point(44, 50);
+            this.ugsctobottom.Maximum = new decimal(new int[] {
             10000,
             0,
             0,
             0});
-            this.ugsctovx.Name = "ugsctovx";
-            this.ugsctovx.Size = new System.Drawing.Size(50, 20);
-            this.ugsctovx.TabIndex = 2;
-            this.ugsctovx.ValueChanged += new System.EventHandler(this.ugsctovx_ValueChanged);
-            this.ugsctovx.Validating += new System.ComponentModel.CancelEventHandler(this.ugsctovx_Validating);
+            this.ugsctobottom.Name = "ugsctobottom";
+            this.ugsctobottom.Size = new System.Drawing.Size(50, 20);
+            this.ugsctobottom.TabIndex = 2;
+            this.ugsctobottom.ValueChanged += new System.EventHandler(this.ugsctobottom_ValueChanged);
+            this.ugsctobottom.Validating += new System.ComponentModel.CancelEventHandler(this.ugsctobottom_Validating);
             // 
-            // ugsctovy
+            // ugsctoright
             // 
-            this.ugsctovy.Location = new System.Drawing.Point(100, 50);
-            this.ugsctovy.Maximum = new decimal(new int[] {
+            this.ugsctoright.Location = new System.Drawing.Point(100, 50);
+            this.ugsctoright.Maximum = new decimal(new int[] {
             10000,
             0,
             0,
             0});
-            this.ugsctovy.Name = "ugsctovy";
-            this.ugsctovy.Size = new System.Drawing.Size(50, 20);
-            this.ugsctovy.TabIndex = 4;
-            this.ugsctovy.ValueChanged += new System.EventHandler(this.ugsctovy_ValueChanged);
-            this.ugsctovy.Validating += new System.ComponentModel.CancelEventHandler(this.ugsctovy_Validating);
+            this.ugsctoright.Name = "ugsctoright";
+            this.ugsctoright.Size = new System.Drawing.Size(50, 20);
+            this.ugsctoright.TabIndex = 4;
+            this.ugsctoright.ValueChanged += new System.EventHandler(this.ugsctoright_ValueChanged);
+            this.ugsctoright.Validating += new System.ComponentModel.CancelEventHandler(this.ugsctoright_Validating);
             // 
             // ugsccptbtn
             // 
@@ -342,10 +342,10 @@ namespace BrireRex
             this.Controls.Add(this.ugzwidthlbl);
             this.Controls.Add(this.ugzheightlbl);
             this.Controls.Add(this.ugsccptbtn);
-            this.Controls.Add(this.ugsctovy);
-            this.Controls.Add(this.ugsctovx);
-            this.Controls.Add(this.ugscfromvy);
-            this.Controls.Add(this.ugscfromvx);
+            this.Controls.Add(this.ugsctoright);
+            this.Controls.Add(this.ugsctobottom);
+            this.Controls.Add(this.ugscfromleft);
+            this.Controls.Add(this.ugscfromtop);
             this.Controls.Add(this.ugsctolbll1);
             this.Controls.Add(this.ugscfromlbll1);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.Fixed3D;
@@ -361,10 +361,10 @@ namespace BrireRex
             this.Load += new System.EventHandler(this.SolveToscForm1_Load);
             this.Click += new System.EventHandler(this.SolveToscForm1_Click);
             this.MouseHover += new System.EventHandler(this.SolveToscForm1_MouseHover);
-            ((System.ComponentModel.ISupportInitialize)(this.ugscfromvx)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.ugscfromvy)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.ugsctovx)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.ugsctovy)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ugscfromtop)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ugscfromleft)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ugsctobottom)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ugsctoright)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
 
@@ -385,11 +385,11 @@ namespace BrireRex
         private System.Windows.Forms.Button ugzprescnbtn;
         private System.Windows.Forms.PrintPreviewDialog ugzprintPreviewDialog1;
         private System.Drawing.Printing.PrintDocument ugzprintDocument1;
-        public System.Windows.Forms.NumericUpDown ugscfromvy;
-        public System.Windows.Forms.NumericUpDown ugsctovx;
-        public System.Windows.Forms.NumericUpDown ugsctovy;
+        public System.Windows.Forms.NumericUpDown ugscfromleft;
+        public System.Windows.Forms.NumericUpDown ugsctobottom;
+        public System.Windows.Forms.NumericUpDown ugsctoright;
         private System.Windows.Forms.Button ugsccptbtn;
-        protected internal System.Windows.Forms.NumericUpDown ugscfromvx;
+        protected internal System.Windows.Forms.NumericUpDown ugscfromtop;
         private System.Windows.Forms.Label ugzdvplbl;
         private System.Windows.Forms.Label ugzfltyplbl;
         private System.Windows.Forms.ComboBox ugzcomboBox1;

@@ -68,28 +68,28 @@ namespace BrireRex
        
         private void SolveToscForm1_Load(object sender, EventArgs e)
         {
-            ugscfromvx.Minimum = 0;
-            ugscfromvx.Maximum = Screen.PrimaryScreen.Bounds.Height ;
+            ugscfromtop.Minimum = 0;
+            ugscfromtop.Maximum = Screen.PrimaryScreen.Bounds.Height ;
             
-            ugscfromvy.Minimum = 0;
-            ugscfromvy.Maximum = Screen.PrimaryScreen.Bounds.Width  ;
+            ugscfromleft.Minimum = 0;
+            ugscfromleft.Maximum = Screen.PrimaryScreen.Bounds.Width  ;
             
-            ugsctovx.Minimum = 0;
-            ugsctovx.Maximum = Screen.PrimaryScreen.Bounds.Height ;
+            ugsctobottom.Minimum = 0;
+            ugsctobottom.Maximum = Screen.PrimaryScreen.Bounds.Height ;
             
-            ugsctovy.Minimum = 0;
-            ugsctovy.Maximum = Screen.PrimaryScreen.Bounds.Width ;
+            ugsctoright.Minimum = 0;
+            ugsctoright.Maximum = Screen.PrimaryScreen.Bounds.Width ;
            
 
-            ugscfromvx.Value = 0;
-            ugscfromvy.Value = 0;
-            ugsctovx.Value = Screen.PrimaryScreen.Bounds.Height/2;
-            ugsctovy.Value = Screen.PrimaryScreen.Bounds.Width / 2;
+            ugscfromtop.Value = 0;
+            ugscfromleft.Value = 0;
+            ugsctobottom.Value = Screen.PrimaryScreen.Bounds.Height/2;
+            ugsctoright.Value = Screen.PrimaryScreen.Bounds.Width / 2;
 
-            ugz_startp_x=(Int32)ugscfromvx.Value;
-            ugz_startp_y=(Int32)ugscfromvy.Value;
-            ugz_endp_x=(Int32)ugsctovx.Value;
-            ugz_endp_y = (Int32)ugsctovy.Value;
+            ugz_startp_x=(Int32)ugscfromtop.Value;
+            ugz_startp_y=(Int32)ugscfromleft.Value;
+            ugz_endp_x=(Int32)ugsctobottom.Value;
+            ugz_endp_y = (Int32)ugsctoright.Value;
 
 
             ugzfldtxtbx.Text = "c:\\screenscanner\\";
@@ -194,8 +194,8 @@ namespace BrireRex
             myheight = mywidth = 0;
             Graphics graphics = this.CreateGraphics();
             Size s = this.Size;
-            myheight = (Int32)ugsctovy.Value - (Int32)ugscfromvy.Value;
-            mywidth = (Int32)ugsctovx.Value - (Int32)ugscfromvx.Value;
+            myheight = (Int32)ugsctoright.Value - (Int32)ugscfromleft.Value;
+            mywidth = (Int32)ugsctobottom.Value - (Int32)ugscfromtop.Value;
             
             s.Width = myheight;
             s.Height = mywidth;
@@ -204,7 +204,7 @@ namespace BrireRex
             
             ugzBitMap = memoryImage;
             Graphics memoryGraf1 = Graphics.FromImage(ugzBitMap);
-            memoryGraf1.CopyFromScreen((Int32)ugscfromvy.Value, (Int32)ugscfromvx.Value, 0, 0, s);
+            memoryGraf1.CopyFromScreen((Int32)ugscfromleft.Value, (Int32)ugscfromtop.Value, 0, 0, s);
         }
 
         private void ugzlnklbl_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
@@ -225,17 +225,17 @@ namespace BrireRex
             MessageBox.Show("Thanks for using ScreenScanner 2012\n\nPlease visit\n" + aa + "\nfor more fun, games, opportunities\nand serious stuff\n\nstretching human boundaries", "Bye from ScreenScanner", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
-        private void ugscfromvx_ValueChanged(object sender, EventArgs e)
+        private void ugscfromtop_ValueChanged(object sender, EventArgs e)
         {
         }
-        private void ugscfromvy_ValueChanged(object sender, EventArgs e)
+        private void ugscfromleft_ValueChanged(object sender, EventArgs e)
         {
         }
-        private void ugsctovx_ValueChanged(object sender, EventArgs e)
+        private void ugsctobottom_ValueChanged(object sender, EventArgs e)
         {
         }
 
-        private void ugsctovy_ValueChanged(object sender, EventArgs e)
+        private void ugsctoright_ValueChanged(object sender, EventArgs e)
         {
         }
 
@@ -259,15 +259,15 @@ namespace BrireRex
             
             startwidthx=startheighty=endwidthx=endheighty=0;
 
-            ugscfromvx.Refresh();
-            ugscfromvy.Refresh();
-            ugsctovx.Refresh();
-            ugsctovy.Refresh();
+            ugscfromtop.Refresh();
+            ugscfromleft.Refresh();
+            ugsctobottom.Refresh();
+            ugsctoright.Refresh();
 
-            startwidthx = (Int32)ugscfromvx.Value;
-            endwidthx = (Int32)ugsctovx.Value;
-            startheighty = (Int32)ugscfromvy.Value;
-            endheighty = (Int32)ugsctovy.Value;
+            startwidthx = (Int32)ugscfromtop.Value;
+            endwidthx = (Int32)ugsctobottom.Value;
+            startheighty = (Int32)ugscfromleft.Value;
+            endheighty = (Int32)ugsctoright.Value;
            
             ugz_scrn_selector sscrframe = new ugz_scrn_selector();
             sscrframe.StartPosition = FormStartPosition.Manual;
@@ -307,29 +307,29 @@ namespace BrireRex
             e.Graphics.DrawImage(ugzBitMap, 0, 0);
         }
 
-        private void ugscfromvy_Validating(object sender, CancelEventArgs e)
+        private void ugscfromleft_Validating(object sender, CancelEventArgs e)
         {
         }
-        private void ugscfromvy_Validated(object sender, EventArgs e)
+        private void ugscfromleft_Validated(object sender, EventArgs e)
         {
-            if (ugscfromvy.Value >= ugsctovy.Value)
-            { ugscfromvy.Value = 0; ugscfromvy.Refresh(); }
+            if (ugscfromleft.Value >= ugsctoright.Value)
+            { ugscfromleft.Value = 0; ugscfromleft.Refresh(); }
         }
-        private void ugscfromvx_Validating(object sender, CancelEventArgs e)
+        private void ugscfromtop_Validating(object sender, CancelEventArgs e)
         {
-            if (ugscfromvx.Value >= ugsctovx.Value)
-               { ugscfromvx.Value = 0; ugscfromvx.Refresh(); }
+            if (ugscfromtop.Value >= ugsctobottom.Value)
+               { ugscfromtop.Value = 0; ugscfromtop.Refresh(); }
         }
-        private void ugsctovx_Validating(object sender, CancelEventArgs e)
+        private void ugsctobottom_Validating(object sender, CancelEventArgs e)
         {
-            if (ugsctovx.Value <= ugscfromvx.Value)
-            { ugsctovx.Value = Screen.PrimaryScreen.Bounds.Height; ugsctovx.Refresh(); }
+            if (ugsctobottom.Value <= ugscfromtop.Value)
+            { ugsctobottom.Value = Screen.PrimaryScreen.Bounds.Height; ugsctobottom.Refresh(); }
         }
 
-        private void ugsctovy_Validating(object sender, CancelEventArgs e)
+        private void ugsctoright_Validating(object sender, CancelEventArgs e)
         {
-            if (ugsctovy.Value <= ugscfromvy.Value)
-            { ugsctovy.Value = Screen.PrimaryScreen.Bounds.Width; ugsctovy.Refresh(); }
+            if (ugsctoright.Value <= ugscfromleft.Value)
+            { ugsctoright.Value = Screen.PrimaryScreen.Bounds.Width; ugsctoright.Refresh(); }
         }
 
         private void ugsccptbtn_MouseHover(object sender, EventArgs e)
@@ -351,14 +351,14 @@ namespace BrireRex
                     {
                         try
                         {
-                            ugscfromvx.Value = (Decimal)openform.Top;
-                            ugscfromvy.Value = (Decimal)openform.Left;
-                            ugsctovx.Value = (Decimal)openform.Bottom ;
-                            ugsctovy.Value = (Decimal)openform.Right  ;
-                            ugscfromvx.Refresh();
-                            ugscfromvy.Refresh();
-                            ugsctovx.Refresh();
-                            ugsctovy.Refresh();
+                            ugscfromtop.Value = (Decimal)openform.Top;
+                            ugscfromleft.Value = (Decimal)openform.Left;
+                            ugsctobottom.Value = (Decimal)openform.Bottom ;
+                            ugsctoright.Value = (Decimal)openform.Right  ;
+                            ugscfromtop.Refresh();
+                            ugscfromleft.Refresh();
+                            ugsctobottom.Refresh();
+                            ugsctoright.Refresh();
                             break; 
                         }
                         catch
@@ -378,14 +378,14 @@ namespace BrireRex
                     {
                         try
                         {
-                            ugscfromvx.Value =(Decimal)openform.Top ;
-                            ugscfromvy.Value =(Decimal)openform.Left;
-                            ugsctovx.Value = (Decimal)openform.Bottom;
-                            ugsctovy.Value = (Decimal)openform.Right;
-                            ugscfromvx.Refresh();
-                            ugscfromvy.Refresh();
-                            ugsctovx.Refresh();
-                            ugsctovy.Refresh();
+                            ugscfromtop.Value =(Decimal)openform.Top ;
+                            ugscfromleft.Value =(Decimal)openform.Left;
+                            ugsctobottom.Value = (Decimal)openform.Bottom;
+                            ugsctoright.Value = (Decimal)openform.Right;
+                            ugscfromtop.Refresh();
+                            ugscfromleft.Refresh();
+                            ugsctobottom.Refresh();
+                            ugsctoright.Refresh();
                             openform.Close();
                             break;
                         }

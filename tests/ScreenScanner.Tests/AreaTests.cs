@@ -34,7 +34,7 @@ public class AreaTests : MainWindowTest
     void AssertBoxesHold(Rectangle area)
     {
         Assert.Equal(new decimal[] { area.Top, area.Left, area.Bottom, area.Right },
-            new[] { Box("ugscfromvx").Value, Box("ugscfromvy").Value, Box("ugsctovx").Value, Box("ugsctovy").Value });
+            new[] { Box("ugscfromtop").Value, Box("ugscfromleft").Value, Box("ugsctobottom").Value, Box("ugsctoright").Value });
     }
 
     [Fact]
@@ -77,7 +77,7 @@ public class AreaTests : MainWindowTest
         Pump(() => false, 20); // lets the message box's windows go, or xdotool's search trips on them
         // The user takes the selector and drags it larger: xdotool focuses and resizes its window.
         var xdotool = Process.Start("xdotool", "search --name \"^ScreenScanner selector$\" windowfocus --sync windowsize 320 240");
-        Pump(() => xdotool.HasExited && Box("ugsctovy").Value != 450, 200);
+        Pump(() => xdotool.HasExited && Box("ugsctoright").Value != 450, 200);
         Assert.NotEqual(300, selector.Width);
         AssertBoxesHold(selector.Bounds);
         Assert.True(selector.Visible);

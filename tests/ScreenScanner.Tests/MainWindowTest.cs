@@ -32,10 +32,10 @@ public abstract class MainWindowTest : IDisposable
 
     protected void SetArea(int top, int left, int bottom, int right)
     {
-        Box("ugscfromvx").Value = top;
-        Box("ugscfromvy").Value = left;
-        Box("ugsctovx").Value = bottom;
-        Box("ugsctovy").Value = right;
+        Box("ugscfromtop").Value = top;
+        Box("ugscfromleft").Value = left;
+        Box("ugsctobottom").Value = bottom;
+        Box("ugsctoright").Value = right;
     }
 
     // Raises a protected event method such as OnClick, as Windows Forms does for a user's action.

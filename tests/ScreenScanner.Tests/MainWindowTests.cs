@@ -9,10 +9,10 @@ public class MainWindowTests : MainWindowTest
     public void StartsOnTheTopLeftQuarterOfTheScreenWithItsIcon()
     {
         var screen = Screen.PrimaryScreen.Bounds;
-        Assert.Equal(0, Box("ugscfromvx").Value);
-        Assert.Equal(0, Box("ugscfromvy").Value);
-        Assert.Equal(screen.Height / 2, Box("ugsctovx").Value);
-        Assert.Equal(screen.Width / 2, Box("ugsctovy").Value);
+        Assert.Equal(0, Box("ugscfromtop").Value);
+        Assert.Equal(0, Box("ugscfromleft").Value);
+        Assert.Equal(screen.Height / 2, Box("ugsctobottom").Value);
+        Assert.Equal(screen.Width / 2, Box("ugsctoright").Value);
         Assert.Equal(@"c:\screenscanner\", Form.Controls["ugzfldtxtbx"].Text);
         Assert.True(Form.ShowIcon);
         using (var plain = new Form()) Assert.NotSame(plain.Icon, Form.Icon); // the default icon is shared
@@ -47,25 +47,25 @@ public class MainWindowTests : MainWindowTest
     [Fact]
     public void AFromValueAtOrPastItsToGoesBackTo0()
     {
-        Box("ugscfromvx").Focus();
-        Box("ugscfromvx").Value = Box("ugsctovx").Value + 1;
-        Box("ugscfromvy").Focus();
-        Box("ugscfromvy").Value = Box("ugsctovy").Value;
-        Box("ugsctovx").Focus();
-        Assert.Equal(0, Box("ugscfromvx").Value);
-        Assert.Equal(0, Box("ugscfromvy").Value);
+        Box("ugscfromtop").Focus();
+        Box("ugscfromtop").Value = Box("ugsctobottom").Value + 1;
+        Box("ugscfromleft").Focus();
+        Box("ugscfromleft").Value = Box("ugsctoright").Value;
+        Box("ugsctobottom").Focus();
+        Assert.Equal(0, Box("ugscfromtop").Value);
+        Assert.Equal(0, Box("ugscfromleft").Value);
     }
 
     [Fact]
     public void AToValueAtOrBeforeItsFromGoesToTheScreensEdge()
     {
         SetArea(100, 200, 300, 400);
-        Box("ugsctovx").Focus();
-        Box("ugsctovx").Value = 100;
-        Box("ugsctovy").Focus();
-        Box("ugsctovy").Value = 150;
-        Box("ugscfromvx").Focus();
-        Assert.Equal(Screen.PrimaryScreen.Bounds.Height, Box("ugsctovx").Value);
-        Assert.Equal(Screen.PrimaryScreen.Bounds.Width, Box("ugsctovy").Value);
+        Box("ugsctobottom").Focus();
+        Box("ugsctobottom").Value = 100;
+        Box("ugsctoright").Focus();
+        Box("ugsctoright").Value = 150;
+        Box("ugscfromtop").Focus();
+        Assert.Equal(Screen.PrimaryScreen.Bounds.Height, Box("ugsctobottom").Value);
+        Assert.Equal(Screen.PrimaryScreen.Bounds.Width, Box("ugsctoright").Value);
     }
 }
