@@ -12,15 +12,15 @@ namespace BrireRex
     {
         private Bitmap ugzBitMap;
         private String ugzpicfomat;
-        public Int32 ugz_startp_x;
-        public Int32 ugz_startp_y;
-        public Int32 ugz_endp_x;
-        public Int32 ugz_endp_y;
+        public Int32 ugz_startp_top;
+        public Int32 ugz_startp_left;
+        public Int32 ugz_endp_bottom;
+        public Int32 ugz_endp_right;
 
         public SolveToscForm1()
         {
             InitializeComponent();
-            ugz_startp_x = ugz_startp_y = ugz_endp_x = ugz_endp_y = 0;
+            ugz_startp_top = ugz_startp_left = ugz_endp_bottom = ugz_endp_right = 0;
         }
 
         private void ugsccptbtn_Click(object sender, EventArgs e)
@@ -86,10 +86,10 @@ namespace BrireRex
             ugsctobottom.Value = Screen.PrimaryScreen.Bounds.Height/2;
             ugsctoright.Value = Screen.PrimaryScreen.Bounds.Width / 2;
 
-            ugz_startp_x=(Int32)ugscfromtop.Value;
-            ugz_startp_y=(Int32)ugscfromleft.Value;
-            ugz_endp_x=(Int32)ugsctobottom.Value;
-            ugz_endp_y = (Int32)ugsctoright.Value;
+            ugz_startp_top=(Int32)ugscfromtop.Value;
+            ugz_startp_left=(Int32)ugscfromleft.Value;
+            ugz_endp_bottom=(Int32)ugsctobottom.Value;
+            ugz_endp_right = (Int32)ugsctoright.Value;
 
 
             ugzfldtxtbx.Text = "c:\\screenscanner\\";
@@ -188,17 +188,17 @@ namespace BrireRex
 
         private void ugz_capture()
         {
-            Int32 myheight = 0;
             Int32 mywidth = 0;
+            Int32 myheight = 0;
 
-            myheight = mywidth = 0;
+            mywidth = myheight = 0;
             Graphics graphics = this.CreateGraphics();
             Size s = this.Size;
-            myheight = (Int32)ugsctoright.Value - (Int32)ugscfromleft.Value;
-            mywidth = (Int32)ugsctobottom.Value - (Int32)ugscfromtop.Value;
+            mywidth = (Int32)ugsctoright.Value - (Int32)ugscfromleft.Value;
+            myheight = (Int32)ugsctobottom.Value - (Int32)ugscfromtop.Value;
             
-            s.Width = myheight;
-            s.Height = mywidth;
+            s.Width = mywidth;
+            s.Height = myheight;
             
             Bitmap memoryImage = new Bitmap(s.Width, s.Height, graphics);
             
@@ -252,37 +252,37 @@ namespace BrireRex
             
 
             
-            Int32 startwidthx;
-            Int32 startheighty;
-            Int32 endwidthx;
-            Int32 endheighty;
+            Int32 starttop;
+            Int32 startleft;
+            Int32 endbottom;
+            Int32 endright;
             
-            startwidthx=startheighty=endwidthx=endheighty=0;
+            starttop=startleft=endbottom=endright=0;
 
             ugscfromtop.Refresh();
             ugscfromleft.Refresh();
             ugsctobottom.Refresh();
             ugsctoright.Refresh();
 
-            startwidthx = (Int32)ugscfromtop.Value;
-            endwidthx = (Int32)ugsctobottom.Value;
-            startheighty = (Int32)ugscfromleft.Value;
-            endheighty = (Int32)ugsctoright.Value;
+            starttop = (Int32)ugscfromtop.Value;
+            endbottom = (Int32)ugsctobottom.Value;
+            startleft = (Int32)ugscfromleft.Value;
+            endright = (Int32)ugsctoright.Value;
            
             ugz_scrn_selector sscrframe = new ugz_scrn_selector();
             sscrframe.StartPosition = FormStartPosition.Manual;
             sscrframe.Focus();
-            sscrframe.Height = endwidthx-startwidthx;
-            sscrframe.Width = endheighty-startheighty;
-            sscrframe.Top = (Int32)startwidthx;
-            sscrframe.Left = (Int32)startheighty;
-            sscrframe.Location = new Point((Int32)startheighty , (Int32)startwidthx);
+            sscrframe.Height = endbottom-starttop;
+            sscrframe.Width = endright-startleft;
+            sscrframe.Top = (Int32)starttop;
+            sscrframe.Left = (Int32)startleft;
+            sscrframe.Location = new Point((Int32)startleft , (Int32)starttop);
 
 
-            ugz_startp_x = startwidthx;
-            ugz_startp_y = startheighty;
-            ugz_endp_x = endwidthx;
-            ugz_endp_y = endheighty;
+            ugz_startp_top = starttop;
+            ugz_startp_left = startleft;
+            ugz_endp_bottom = endbottom;
+            ugz_endp_right = endright;
 
 
             sscrframe.SizeGripStyle = SizeGripStyle.Show;
