@@ -11,7 +11,7 @@ namespace BrireRex
     public partial class SolveToscForm1 : Form
     {
         private Bitmap ugzBitMap;
-        private String ugzpicfomat;
+        private String ugzpicformat;
         public Int32 ugz_startp_top;
         public Int32 ugz_startp_left;
         public Int32 ugz_endp_bottom;
@@ -30,7 +30,7 @@ namespace BrireRex
 
             errhdra = 0;
            
-            ugzpicfomat = ugzcomboBox1.Text.Trim();
+            ugzpicformat = ugzcomboBox1.Text.Trim();
 
 
             errhdra = ugz_error_check();
@@ -41,26 +41,26 @@ namespace BrireRex
             {
                 ugz_capture();
                 picimageformat = ImageFormat.Bmp;
-                if (ugzpicfomat == "Bmp")
+                if (ugzpicformat == "Bmp")
                 { picimageformat = ImageFormat.Bmp; }
-                if (ugzpicfomat == "Gif")
+                if (ugzpicformat == "Gif")
                 { picimageformat = ImageFormat.Gif; }
-                if (ugzpicfomat == "Jpeg")
+                if (ugzpicformat == "Jpeg")
                 { picimageformat = ImageFormat.Jpeg; }
-                if (ugzpicfomat == "Tiff")
+                if (ugzpicformat == "Tiff")
                 { picimageformat = ImageFormat.Tiff; }
-                if (ugzpicfomat == "Png")
+                if (ugzpicformat == "Png")
                 { picimageformat = ImageFormat.Png; }
-                if (ugzpicfomat == "Ssf") { picimageformat = ImageFormat.Bmp; ugzBitMap.Save(ugzfldtxtbx.Text.Trim() + Path.DirectorySeparatorChar + ugzfntxtbx.Text.Trim() + "." + ugzpicfomat); }
+                if (ugzpicformat == "Ssf") { picimageformat = ImageFormat.Bmp; ugzBitMap.Save(ugzfldtxtbx.Text.Trim() + Path.DirectorySeparatorChar + ugzfntxtbx.Text.Trim() + "." + ugzpicformat); }
                 else
                 {
-                    ugzBitMap.Save(ugzfldtxtbx.Text.Trim() + Path.DirectorySeparatorChar + ugzfntxtbx.Text.Trim() + "." + ugzpicfomat, picimageformat);
+                    ugzBitMap.Save(ugzfldtxtbx.Text.Trim() + Path.DirectorySeparatorChar + ugzfntxtbx.Text.Trim() + "." + ugzpicformat, picimageformat);
                 }
-                MessageBox.Show("Screen Scanned Successfully\nPlease check for the scanphoto\n(" + ugzfntxtbx.Text + "." + ugzpicfomat + ")\nIn the folder\n" + ugzfldtxtbx.Text, "ScreenScanner 2012: Scan Success", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show("Screen Scanned Successfully\nPlease check for the scanphoto\n(" + ugzfntxtbx.Text + "." + ugzpicformat + ")\nIn the folder\n" + ugzfldtxtbx.Text, "ScreenScanner 2012: Scan Success", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch
             {
-                MessageBox.Show(" Not Screen Scanned " + "\nsome error with \n" + ugzfldtxtbx.Text.Trim()+"\\"+ugzfntxtbx.Text.Trim()+"."+ugzpicfomat, "ScreenScanner 2012: Scan Issues", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(" Not Screen Scanned " + "\nsome error with \n" + ugzfldtxtbx.Text.Trim()+"\\"+ugzfntxtbx.Text.Trim()+"."+ugzpicformat, "ScreenScanner 2012: Scan Issues", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             this.Opacity = 100;
         }
@@ -115,11 +115,11 @@ namespace BrireRex
             }
             Int32 x = 0;
             String s = ugzfntxtbx.Text.ToUpper();
-            String tc = "ABCDEFGHIJKLMNOPQRSTUVWXYZ 0123456789-_";
+            String legalchars = "ABCDEFGHIJKLMNOPQRSTUVWXYZ 0123456789-_";
             x = 0;
             for (; x < s.Length; x++)
                 {
-                    if (!(tc.Contains(s.Substring(x, 1))))
+                    if (!(legalchars.Contains(s.Substring(x, 1))))
                     {
                         MessageBox.Show("Filename contains illegal characters", "ScreenScanner 2012: Illegal Filename", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         status = 1;
@@ -127,12 +127,12 @@ namespace BrireRex
                     }
                 }
 
-            tc = "ABCDEFGHIJKLMNOPQRSTUVWXYZ 0123456789-_\\:";
+            legalchars = "ABCDEFGHIJKLMNOPQRSTUVWXYZ 0123456789-_\\:";
             s = ugzfldtxtbx.Text.ToUpper();
             x = 0;
             for (; x < s.Length; x++)
             {
-                if (!(tc.Contains(s.Substring(x, 1))))
+                if (!(legalchars.Contains(s.Substring(x, 1))))
                 {
                     MessageBox.Show("Folder contains illegal characters", "ScreenScanner 2012: Illegal Foldername", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     status = 1;
@@ -170,14 +170,14 @@ namespace BrireRex
             
             System.Windows.Forms.DialogResult result2;
             
-            if (!File.Exists(ugzfldtxtbx.Text.Trim() + Path.DirectorySeparatorChar + ugzfntxtbx.Text.Trim() + "." + ugzpicfomat))
+            if (!File.Exists(ugzfldtxtbx.Text.Trim() + Path.DirectorySeparatorChar + ugzfntxtbx.Text.Trim() + "." + ugzpicformat))
                 {
                     status = 0;
                 }
             else
                 {
                    result2 = System.Windows.Forms.DialogResult.None;
-                   result2 = MessageBox.Show("File\n"+ugzfldtxtbx.Text +ugzfntxtbx.Text+"."+ugzpicfomat +  "\nExist!!If you continue, it will be Overwritten\nOK to continue or Cancel?", "ScreenScanner 2012: File Exists", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
+                   result2 = MessageBox.Show("File\n"+ugzfldtxtbx.Text +ugzfntxtbx.Text+"."+ugzpicformat +  "\nExist!!If you continue, it will be Overwritten\nOK to continue or Cancel?", "ScreenScanner 2012: File Exists", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
                    if (result2 == System.Windows.Forms.DialogResult.Cancel) {status = 1; return status; }
                    status = 0;
                 }
@@ -221,8 +221,8 @@ namespace BrireRex
 
         private void SolveToscForm1_FormClosing(object sender, FormClosingEventArgs e)
         {
-            string aa = "www.sponsorsite.example";
-            MessageBox.Show("Thanks for using ScreenScanner 2012\n\nPlease visit\n" + aa + "\nfor more fun, games, opportunities\nand serious stuff\n\nstretching human boundaries", "Bye from ScreenScanner", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            string sponsorsite = "www.sponsorsite.example";
+            MessageBox.Show("Thanks for using ScreenScanner 2012\n\nPlease visit\n" + sponsorsite + "\nfor more fun, games, opportunities\nand serious stuff\n\nstretching human boundaries", "Bye from ScreenScanner", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
         private void ugscfromtop_ValueChanged(object sender, EventArgs e)
