@@ -38,10 +38,10 @@ namespace BrireRex
                     {
                         SolveToscForm1 thisform = (SolveToscForm1)clsTempForm;
                         try {
-                        thisform.ugscfromtop.Value = (decimal)ActiveForm.Top;
-                        thisform.ugscfromleft.Value = (decimal)ActiveForm.Left;
-                        thisform.ugsctobottom.Value = (decimal)ActiveForm.Bottom;
-                        thisform.ugsctoright.Value = (decimal)ActiveForm.Right;
+                        thisform.ugscfromtop.Value = ActiveForm.Top;
+                        thisform.ugscfromleft.Value = ActiveForm.Left;
+                        thisform.ugsctobottom.Value = ActiveForm.Bottom;
+                        thisform.ugsctoright.Value = ActiveForm.Right;
                             thisform.ugscfromtop.Refresh();
                             thisform.ugscfromleft.Refresh();
                             thisform.ugsctobottom.Refresh();

@@ -25,16 +25,12 @@ namespace BrireRex
 
         private void ugsccptbtn_Click(object sender, EventArgs e)
         {
-            Int32 errhdra=0;
-            ImageFormat picimageformat = new ImageFormat(Guid.NewGuid());
+            ImageFormat picimageformat;
 
-            errhdra = 0;
-           
             ugzpicformat = ugzcomboBox1.Text.Trim();
 
 
-            errhdra = ugz_error_check();
-            if (errhdra != 0) { errhdra = 0;  return; }
+            if (ugz_error_check() != 0) { return; }
 
             this.Opacity = 0;
             try
@@ -116,7 +112,6 @@ namespace BrireRex
             Int32 x = 0;
             String s = ugzfntxtbx.Text.ToUpper();
             String legalchars = "ABCDEFGHIJKLMNOPQRSTUVWXYZ 0123456789-_";
-            x = 0;
             for (; x < s.Length; x++)
                 {
                     if (!(legalchars.Contains(s.Substring(x, 1))))
@@ -146,14 +141,11 @@ namespace BrireRex
                 {status = 0;}
             else
             {
-                result1 = System.Windows.Forms.DialogResult.None;
-
                 result1 = MessageBox.Show("Folder\n" + ugzfldtxtbx.Text + "\nDoes not Exist!!\nOK to Create it or Cancel?", "ScreenScanner 2012: Folder Does Not Exist", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
 
                 if (result1 == System.Windows.Forms.DialogResult.Cancel) { status = 1; return status; }
                 try
                     {
-                        DirectoryInfo wdir = new DirectoryInfo(ugzfldtxtbx.Text.Trim());
                         Directory.CreateDirectory(ugzfldtxtbx.Text.Trim());
                     }
                 catch
@@ -176,7 +168,6 @@ namespace BrireRex
                 }
             else
                 {
-                   result2 = System.Windows.Forms.DialogResult.None;
                    result2 = MessageBox.Show("File\n"+ugzfldtxtbx.Text +ugzfntxtbx.Text+"."+ugzpicformat +  "\nExist!!If you continue, it will be Overwritten\nOK to continue or Cancel?", "ScreenScanner 2012: File Exists", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
                    if (result2 == System.Windows.Forms.DialogResult.Cancel) {status = 1; return status; }
                    status = 0;
@@ -191,7 +182,6 @@ namespace BrireRex
             Int32 mywidth = 0;
             Int32 myheight = 0;
 
-            mywidth = myheight = 0;
             Graphics graphics = this.CreateGraphics();
             Size s = this.Size;
             mywidth = (Int32)ugsctoright.Value - (Int32)ugscfromleft.Value;
@@ -200,9 +190,7 @@ namespace BrireRex
             s.Width = mywidth;
             s.Height = myheight;
             
-            Bitmap memoryImage = new Bitmap(s.Width, s.Height, graphics);
-            
-            ugzBitMap = memoryImage;
+            ugzBitMap = new Bitmap(s.Width, s.Height, graphics);
             Graphics memoryGraf1 = Graphics.FromImage(ugzBitMap);
             memoryGraf1.CopyFromScreen((Int32)ugscfromleft.Value, (Int32)ugscfromtop.Value, 0, 0, s);
         }
@@ -215,7 +203,7 @@ namespace BrireRex
         private void ugzselfldbtn_Click(object sender, EventArgs e)
         {
             if (ugzfolderBrowserDialog1.ShowDialog() == System.Windows.Forms.DialogResult.OK)
-            {ugzfldtxtbx.Text = ugzfolderBrowserDialog1.SelectedPath.ToString();}
+            {ugzfldtxtbx.Text = ugzfolderBrowserDialog1.SelectedPath;}
            
         }
 
@@ -257,8 +245,6 @@ namespace BrireRex
             Int32 endbottom;
             Int32 endright;
             
-            starttop=startleft=endbottom=endright=0;
-
             ugscfromtop.Refresh();
             ugscfromleft.Refresh();
             ugsctobottom.Refresh();
@@ -274,9 +260,9 @@ namespace BrireRex
             sscrframe.Focus();
             sscrframe.Height = endbottom-starttop;
             sscrframe.Width = endright-startleft;
-            sscrframe.Top = (Int32)starttop;
-            sscrframe.Left = (Int32)startleft;
-            sscrframe.Location = new Point((Int32)startleft , (Int32)starttop);
+            sscrframe.Top = starttop;
+            sscrframe.Left = startleft;
+            sscrframe.Location = new Point(startleft , starttop);
 
 
             ugz_startp_top = starttop;
@@ -351,10 +337,10 @@ namespace BrireRex
                     {
                         try
                         {
-                            ugscfromtop.Value = (Decimal)openform.Top;
-                            ugscfromleft.Value = (Decimal)openform.Left;
-                            ugsctobottom.Value = (Decimal)openform.Bottom ;
-                            ugsctoright.Value = (Decimal)openform.Right  ;
+                            ugscfromtop.Value = openform.Top;
+                            ugscfromleft.Value = openform.Left;
+                            ugsctobottom.Value = openform.Bottom ;
+                            ugsctoright.Value = openform.Right  ;
                             ugscfromtop.Refresh();
                             ugscfromleft.Refresh();
                             ugsctobottom.Refresh();
@@ -378,10 +364,10 @@ namespace BrireRex
                     {
                         try
                         {
-                            ugscfromtop.Value =(Decimal)openform.Top ;
-                            ugscfromleft.Value =(Decimal)openform.Left;
-                            ugsctobottom.Value = (Decimal)openform.Bottom;
-                            ugsctoright.Value = (Decimal)openform.Right;
+                            ugscfromtop.Value =openform.Top ;
+                            ugscfromleft.Value =openform.Left;
+                            ugsctobottom.Value = openform.Bottom;
+                            ugsctoright.Value = openform.Right;
                             ugscfromtop.Refresh();
                             ugscfromleft.Refresh();
                             ugsctobottom.Refresh();
