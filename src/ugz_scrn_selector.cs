@@ -36,16 +36,16 @@ namespace BrireRex
                 {
                     if (clsTempForm.Name == "SolveToscForm1")
                     {
-                        SolveToscForm1 thisform = (SolveToscForm1)clsTempForm;
+                        SolveToscForm1 mainform = (SolveToscForm1)clsTempForm;
                         try {
-                        thisform.ugscfromtop.Value = ActiveForm.Top;
-                        thisform.ugscfromleft.Value = ActiveForm.Left;
-                        thisform.ugsctobottom.Value = ActiveForm.Bottom;
-                        thisform.ugsctoright.Value = ActiveForm.Right;
-                            thisform.ugscfromtop.Refresh();
-                            thisform.ugscfromleft.Refresh();
-                            thisform.ugsctobottom.Refresh();
-                            thisform.ugsctoright.Refresh();
+                        mainform.ugscfromtop.Value = ActiveForm.Top;
+                        mainform.ugscfromleft.Value = ActiveForm.Left;
+                        mainform.ugsctobottom.Value = ActiveForm.Bottom;
+                        mainform.ugsctoright.Value = ActiveForm.Right;
+                            mainform.ugscfromtop.Refresh();
+                            mainform.ugscfromleft.Refresh();
+                            mainform.ugsctobottom.Refresh();
+                            mainform.ugsctoright.Refresh();
                             break;
                         }
                         catch { }
